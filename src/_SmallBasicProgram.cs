@@ -4,7 +4,7 @@ internal sealed class _SmallBasicProgram
     
     private static Microsoft.SmallBasic.Library.Primitive rem;
     
-    internal static void _Main()
+    internal static void Main()
     {
         Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
         Microsoft.SmallBasic.Library.TextWindow.Write(((Microsoft.SmallBasic.Library.Primitive)("Enter a number: ")));
